@@ -26,8 +26,7 @@ public class BoxLog{
 		}
 
 		DateTime now = System.DateTime.Now;
-		// "hh" is the 12-hour clock with no AM/PM, so 14:05 prints as 02:05.
-		string time = now.ToString( "hh:mm:ss fff" );
+		string time = now.ToString( "HH:mm:ss fff" );
 
 		// An empty tag gets no timestamp or TAG prefix, so untagged calls print the bare message.
 		Debug.Log( ( tag == "" ? "" : time + "  TAG=" + tag + ": " ) + message );
