@@ -25,8 +25,7 @@ public class BoxLog{
 			return;
 		}
 
-		DateTime now = System.DateTime.Now;
-		string time = now.ToString( "HH:mm:ss fff" );
+		string time = DateTime.Now.ToString( "HH:mm:ss fff" );
 
 		// An empty tag gets no timestamp or TAG prefix, so untagged calls print the bare message.
 		Debug.Log( ( tag == "" ? "" : time + "  TAG=" + tag + ": " ) + message );
